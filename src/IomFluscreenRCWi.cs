@@ -331,6 +331,13 @@ namespace IomFluscreenRCW
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("IomFluscreenRCW.enFluScreenInsertionState")]
         public virtual extern enFluScreenInsertionState GetSmallScreenInsertionState();
+        
+        // IomFluscreenRCW.IFluScreenEvents_Event
+        public virtual extern event IFluScreenEvents_ScreenCurrentChangedEventHandler ScreenCurrentChanged;
+        
+        public virtual extern event IFluScreenEvents_IsAvailableChangedEventHandler IsAvailableChanged;
+        
+        public virtual extern event IFluScreenEvents_InsertionStateChangedEventHandler InsertionStateChanged;
     }
     
     /// <summary>
@@ -358,6 +365,31 @@ namespace IomFluscreenRCW
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Retract();
+       
+        // IomFluscreenRCW.IFluScreenEvents_Event
+        public virtual extern event IFluScreenEvents_ScreenCurrentChangedEventHandler ScreenCurrentChanged;
+        
+        public virtual extern event IFluScreenEvents_IsAvailableChangedEventHandler IsAvailableChanged;
+        
+        public virtual extern event IFluScreenEvents_InsertionStateChangedEventHandler InsertionStateChanged;
+    }
+    
+    /// <summary>
+    /// IomFluscreenRCW.FluScreen2, the coclass interface: new FluScreen2() makes a FluScreen2Class.
+    /// </summary>
+    [ComImport()]
+    [Guid("CB242265-D927-4EA1-AEDE-EACA65612099")]
+    [CoClass(typeof(FluScreen2Class))]
+    public interface FluScreen2 : IFluScreen2, IFluScreenEvents_Event {
+    }
+    
+    /// <summary>
+    /// IomFluscreenRCW.FluScreen, the coclass interface: new FluScreen() makes a FluScreenClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("81E3997D-97CD-429F-B5B2-CEDEB1E2E273")]
+    [CoClass(typeof(FluScreenClass))]
+    public interface FluScreen : IFluScreen, IFluScreenEvents_Event {
     }
     
     /// <summary>
@@ -477,6 +509,22 @@ namespace IomFluscreenRCW
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool IsInsertionStateSimulationOn();
+    }
+    
+    /// <summary>
+    /// Event interface for IomFluscreenRCW.IFluScreenEvents; the runtime serves it through the
+    /// provider named here.
+    /// </summary>
+    [ComEventInterface(typeof(IFluScreenEvents), typeof(IFluScreenEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IFluScreenEvents_Event {
+        
+        event IFluScreenEvents_ScreenCurrentChangedEventHandler ScreenCurrentChanged;
+        
+        event IFluScreenEvents_IsAvailableChangedEventHandler IsAvailableChanged;
+        
+        event IFluScreenEvents_InsertionStateChangedEventHandler InsertionStateChanged;
     }
     
     /// <summary>
