@@ -365,7 +365,7 @@ namespace IomFluscreenRCW
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Retract();
-       
+        
         // IomFluscreenRCW.IFluScreenEvents_Event
         public virtual extern event IFluScreenEvents_ScreenCurrentChangedEventHandler ScreenCurrentChanged;
         

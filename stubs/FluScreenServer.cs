@@ -212,7 +212,7 @@ namespace IomFluscreenRCW.Stubs
         /// <summary>
         /// Keeps each advised sink under its cookie and sends every notification to every sink.
         /// </summary>
-        public sealed class ConnectionPoint : IConnectionPoint {
+        private sealed class ConnectionPoint : IConnectionPoint {
             
             private readonly Dictionary<int, IFluScreenEvents> sinks = new Dictionary<int, IFluScreenEvents>();
             
