@@ -116,14 +116,14 @@ namespace IomFluscreenRCW
                 IFluScreenEvents_SinkHelper eventSinkHelper;
                 eventSinkHelper = new IFluScreenEvents_SinkHelper();
                 int cookie;
-                cookie = 0;;
+                cookie = 0;
                 // From Advise on, the source can already call this sink, which drops notifications
                 // until the delegate is set below.
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_ScreenCurrentChangedDelegate = handler;;
+                eventSinkHelper.m_ScreenCurrentChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
-			}
+            }
         }
         
         /// <summary>
@@ -137,10 +137,9 @@ namespace IomFluscreenRCW
                     int eventCount;
                     eventCount = this.m_aEventSinkHelpers.Count;
                     int index;
-                    index = 0;;
+                    index = 0;
                     if ((0 < eventCount)) {
-                        for (
-; (index < eventCount); index = (index + 1)) {
+                        for (; (index < eventCount); index = (index + 1)) {
                             IFluScreenEvents_SinkHelper eventSinkHelper;
                             eventSinkHelper = ((IFluScreenEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_ScreenCurrentChangedDelegate != null) 
@@ -164,7 +163,7 @@ namespace IomFluscreenRCW
                         }
                     }
                 }
-			}
+            }
         }
         
         public void add_IsAvailableChanged(IFluScreenEvents_IsAvailableChangedEventHandler handler) {
@@ -175,12 +174,12 @@ namespace IomFluscreenRCW
                 IFluScreenEvents_SinkHelper eventSinkHelper;
                 eventSinkHelper = new IFluScreenEvents_SinkHelper();
                 int cookie;
-                cookie = 0;;
+                cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_IsAvailableChangedDelegate = handler;;
+                eventSinkHelper.m_IsAvailableChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
-			}
+            }
         }
         
         public void remove_IsAvailableChanged(IFluScreenEvents_IsAvailableChangedEventHandler handler) {
@@ -189,10 +188,9 @@ namespace IomFluscreenRCW
                     int eventCount;
                     eventCount = this.m_aEventSinkHelpers.Count;
                     int index;
-                    index = 0;;
+                    index = 0;
                     if ((0 < eventCount)) {
-                        for (
-; (index < eventCount); index = (index + 1)) {
+                        for (; (index < eventCount); index = (index + 1)) {
                             IFluScreenEvents_SinkHelper eventSinkHelper;
                             eventSinkHelper = ((IFluScreenEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_IsAvailableChangedDelegate != null) 
@@ -209,7 +207,7 @@ namespace IomFluscreenRCW
                         }
                     }
                 }
-			}
+            }
         }
         
         public void add_InsertionStateChanged(IFluScreenEvents_InsertionStateChangedEventHandler handler) {
@@ -220,12 +218,12 @@ namespace IomFluscreenRCW
                 IFluScreenEvents_SinkHelper eventSinkHelper;
                 eventSinkHelper = new IFluScreenEvents_SinkHelper();
                 int cookie;
-                cookie = 0;;
+                cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_InsertionStateChangedDelegate = handler;;
+                eventSinkHelper.m_InsertionStateChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
-			}
+            }
         }
         
         public void remove_InsertionStateChanged(IFluScreenEvents_InsertionStateChangedEventHandler handler) {
@@ -234,10 +232,9 @@ namespace IomFluscreenRCW
                     int eventCount;
                     eventCount = this.m_aEventSinkHelpers.Count;
                     int index;
-                    index = 0;;
+                    index = 0;
                     if ((0 < eventCount)) {
-                        for (
-; (index < eventCount); index = (index + 1)) {
+                        for (; (index < eventCount); index = (index + 1)) {
                             IFluScreenEvents_SinkHelper eventSinkHelper;
                             eventSinkHelper = ((IFluScreenEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_InsertionStateChangedDelegate != null) 
@@ -254,7 +251,7 @@ namespace IomFluscreenRCW
                         }
                     }
                 }
-			}
+            }
         }
         
         /// <summary>
