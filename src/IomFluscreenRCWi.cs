@@ -46,23 +46,23 @@ namespace IomFluscreenRCW
         /// exception from the handler goes back to the COM caller as a failed HRESULT, not to the
         /// subscriber.
         /// </summary>
-        public void ScreenCurrentChanged(IScreenCurrent a) {
+        public void ScreenCurrentChanged(IScreenCurrent screenCurrent) {
             if ((this.m_ScreenCurrentChangedDelegate != null)) {
-                this.m_ScreenCurrentChangedDelegate(a);
+                this.m_ScreenCurrentChangedDelegate(screenCurrent);
                 return;
             }
         }
         
-        public void IsAvailableChanged(bool a) {
+        public void IsAvailableChanged(bool IsAvailable) {
             if ((this.m_IsAvailableChangedDelegate != null)) {
-                this.m_IsAvailableChangedDelegate(a);
+                this.m_IsAvailableChangedDelegate(IsAvailable);
                 return;
             }
         }
         
-        public void InsertionStateChanged(enFluScreenInsertionState a) {
+        public void InsertionStateChanged(enFluScreenInsertionState val) {
             if ((this.m_InsertionStateChangedDelegate != null)) {
-                this.m_InsertionStateChangedDelegate(a);
+                this.m_InsertionStateChangedDelegate(val);
                 return;
             }
         }
