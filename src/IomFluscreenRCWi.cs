@@ -260,22 +260,18 @@ namespace IomFluscreenRCW
         /// the COM object alive.
         /// </summary>
         public IFluScreenEvents_EventProvider(object container) {
-            System.Runtime.InteropServices.ComTypes.IConnectionPointContainer tmpConnectionPointContainer;
-            tmpConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
-            this.m_wkConnectionPointContainer = new System.WeakReference(tmpConnectionPointContainer, false);
+            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
         }
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint;
-            tmpConnectionPoint = null;
             System.Guid tmpIID;
             // The Guid(byte[]) constructor reads these 16 bytes as the interface ID asked of
             // FindConnectionPoint. Any change to them or their order requests a different
             // connection point, or none.
-            byte[] tmp3 = new byte[16] {5, 160, 83, 95, 80, 91, 132, 70, 186, 17, 124, 136, 213, 43, 244, 23};
-            tmpIID = new System.Guid(tmp3);
+            tmpIID = new System.Guid(new byte[16] {5, 160, 83, 95, 80, 91, 132, 70, 186, 17, 124, 136, 213, 43, 244, 23});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A fresh empty list each time, since Init runs only on first use or after the last
             // sink was removed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
